@@ -403,9 +403,7 @@ namespace BIT3202
                 i = checked(i + 2);
             }
             while (i <= 10);
-            // The loop above leaves i at 12, so this prints 12 right after "246810" on the same
-            // line before ending it.
-            Console.WriteLine(i);
+            Console.WriteLine();
 
             i = 1;
             // A while loop tests first, so with i starting at 1 its output matches the do-while
@@ -425,8 +423,7 @@ namespace BIT3202
             }
             Console.WriteLine();
 
-            // i is not reset here and still holds 12 from the while loop above, so this do-while
-            // body runs once, prints 12, and exits because 13 > 10.
+            i = 1;
             do
             {
                 Console.Write(i);
@@ -444,16 +441,14 @@ namespace BIT3202
             while (i <= 10);
             Console.WriteLine();
 
-            // Prints three groups of three lines, each line a single "*", with a blank line after
-            // each group.
+            // Prints three rows of three stars.
             i = 1;
             do
             {
                 int j = 1;
                 do
                 {
-                    // WriteLine puts each star on its own line rather than in a row.
-                    Console.WriteLine("*");
+                    Console.Write("*");
                     j = checked(j + 1);
                 }
                 while (j <= 3);
