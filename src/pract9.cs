@@ -95,7 +95,7 @@ namespace BIT3202
             // Label1
             // 
             this.Label1.AutoSize = true;
-            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(222));
+            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 222);
             this.Label1.Location = new System.Drawing.Point(21, 70);
             this.Label1.Name = "Label1";
             this.Label1.Size = new System.Drawing.Size(33, 18);
@@ -116,7 +116,7 @@ namespace BIT3202
             this.GroupBox1.Controls.Add(this.Label3);
             this.GroupBox1.Controls.Add(this.Button1);
             this.GroupBox1.Controls.Add(this.Label2);
-            this.GroupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(222));
+            this.GroupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 222);
             this.GroupBox1.Location = new System.Drawing.Point(32, 114);
             this.GroupBox1.Name = "GroupBox1";
             this.GroupBox1.Size = new System.Drawing.Size(339, 306);
@@ -144,7 +144,7 @@ namespace BIT3202
             // 
             // Button1
             // 
-            this.Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(222));
+            this.Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 222);
             this.Button1.Location = new System.Drawing.Point(102, 65);
             this.Button1.Name = "Button1";
             this.Button1.Size = new System.Drawing.Size(96, 35);
@@ -155,7 +155,7 @@ namespace BIT3202
             // Label2
             // 
             this.Label2.AutoSize = true;
-            this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(222));
+            this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 222);
             this.Label2.Location = new System.Drawing.Point(22, 65);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(50, 18);
@@ -166,7 +166,7 @@ namespace BIT3202
             // 
             this.GroupBox2.Controls.Add(this.Button2);
             this.GroupBox2.Controls.Add(this.Label4);
-            this.GroupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(222));
+            this.GroupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 222);
             this.GroupBox2.Location = new System.Drawing.Point(377, 114);
             this.GroupBox2.Name = "GroupBox2";
             this.GroupBox2.Size = new System.Drawing.Size(274, 195);
@@ -301,12 +301,11 @@ namespace BIT3202
             {
                 // The old control is unhooked before the new one is hooked, so at most one Click
                 // handler stays attached. Assigning null only detaches.
-                EventHandler obj = Button1_Click;
                 if (_Button1 != null)
-                    _Button1.Click -= obj;
+                    _Button1.Click -= Button1_Click;
                 _Button1 = value;
                 if (_Button1 != null)
-                    _Button1.Click += obj;
+                    _Button1.Click += Button1_Click;
             }
         }
 
@@ -369,12 +368,11 @@ namespace BIT3202
             {
                 // Same swap pattern as Button1: at most one Click handler is attached to the
                 // current Button2.
-                EventHandler obj = Button2_Click;
                 if (_Button2 != null)
-                    _Button2.Click -= obj;
+                    _Button2.Click -= Button2_Click;
                 _Button2 = value;
                 if (_Button2 != null)
-                    _Button2.Click += obj;
+                    _Button2.Click += Button2_Click;
             }
         }
 
