@@ -51,7 +51,7 @@ namespace BIT3202
         private System.ComponentModel.IContainer components;
 
         /// <summary>
-        /// Each control field is reached through the property of the named name, so code should
+        /// Each control field is reached through the property of the same name, so code should
         /// assign the property, not the field, to keep event wiring intact.
         /// </summary>
         [System.Runtime.CompilerServices.AccessedThroughProperty("Label1")]
